@@ -76,8 +76,9 @@ namespace Erp.UI.Proc.ARTaxConfirmProc
         #endregion
 
         [STAThread]
-        public static void Main()
+        public static void Main(string[] args)
         {
+            new Ice.Lib.App.Launch().Start(args);
         }
 
         #region Toolbar Button Clicks
