@@ -1,0 +1,71 @@
+using System;
+using System.Data;
+using Ice.Lib.Framework;
+using Ice.Core;
+
+namespace Erp.Adapters
+{
+    /// <summary>
+    /// Wraps the TranDocType service proxy. tranDocTypeData holds the document types of the last
+    /// GetList.
+    /// </summary>
+    public class TranDocTypeAdapter
+    {
+        private Erp.Proxy.BO.TranDocTypeImpl tranDocTypeBO;
+
+        private Erp.BO.TranDocTypeDataSet tranDocTypeData;
+
+        public Erp.BO.TranDocTypeDataSet TranDocTypeData { get { return tranDocTypeData; } }
+
+        private object sender;
+        public object Sender { get { return sender; } }
+        private bool isConnected = false;
+        public TranDocTypeAdapter(object Sender)
+        {
+            tranDocTypeData = new Erp.BO.TranDocTypeDataSet();
+            sender = Sender;
+        }
+
+        /// <summary>
+        /// Sender must implement ILaunch and carry a session. Connects only once per adapter.
+        /// </summary>
+        public bool BOConnect()
+        {
+            if (isConnected)
+            {
+                return true;
+            }
+
+            if ((sender != null) && (sender.GetType().GetInterface("ILaunch") != null) && (((ILaunch)sender).Session != null))
+            {
+                Session session = (Session)((ILaunch)sender).Session;
+                tranDocTypeBO = WCFServiceSupport.CreateImpl<Erp.Proxy.BO.TranDocTypeImpl>(session, Erp.Proxy.BO.TranDocTypeImpl.UriPath);
+            }
+            else
+            {
+                throw new ApplicationException(EpiString.GetString("invalidSender"));
+            }
+            isConnected = true;
+            return true;
+        }
+
+        /// <summary>
+        /// Errors are shown here and reported as false, leaving tranDocTypeData empty.
+        /// </summary>
+        public bool GetList()
+        {
+            bool bOK = true;
+            try
+            {
+                tranDocTypeData.Clear();
+                tranDocTypeData.Merge(tranDocTypeBO.GetList(), false, MissingSchemaAction.Ignore);
+            }
+            catch (Exception ex)
+            {
+                bOK = false;
+                Ice.Lib.ExceptionBox.Show(ex);
+            }
+            return bOK;
+        }
+    }
+}
