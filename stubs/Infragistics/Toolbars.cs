@@ -461,6 +461,7 @@ namespace Infragistics.Win.UltraWinToolbars
                     items.Add(entry.Separator);
                 }
                 entry.Item = this.CreateItem(tool.RootOrSelf, inMenu);
+                entry.Item.Name = tool.Key;
                 items.Add(entry.Item);
                 group.Add(entry);
             }
