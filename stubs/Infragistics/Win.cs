@@ -87,11 +87,11 @@ namespace Infragistics.Win
         }
     }
 
+    /// <summary>
+    /// The resx files of this screen set none of its font properties.
+    /// </summary>
     public class FontData
     {
-        public DefaultableBoolean Bold { get; set; }
-        public string Name { get; set; }
-        public float SizeInPoints { get; set; }
     }
 
     /// <summary>

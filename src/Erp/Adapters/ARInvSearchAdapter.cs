@@ -3,7 +3,6 @@ using System.Data;
 using System.Windows.Forms;
 using Ice.Lib.Framework;
 using Ice.Lib.Searches;
-using Ice.Core;
 
 namespace Erp.Adapters
 {
@@ -25,7 +24,6 @@ namespace Erp.Adapters
         public Erp.UI.Searches.ARTaxConfirmSearchForm SearchForm { get; set; }
 
         private object sender;
-        public object Sender { get { return sender; } }
         private bool isConnected = false;
         public ARInvSearchAdapter(object Sender)
         {
@@ -34,25 +32,15 @@ namespace Erp.Adapters
         }
 
         /// <summary>
-        /// Sender must implement ILaunch and carry a session. Connects only once per adapter.
+        /// Connects through the sender's session, once per adapter.
         /// </summary>
         public bool BOConnect()
         {
-            if (isConnected)
+            if (!isConnected)
             {
-                return true;
+                searchBO = WCFServiceSupport.CreateImpl<Erp.Proxy.BO.ARInvSearchImpl>(AdapterSession.Of(sender), Erp.Proxy.BO.ARInvSearchImpl.UriPath);
+                isConnected = true;
             }
-
-            if ((sender != null) && (sender.GetType().GetInterface("ILaunch") != null) && (((ILaunch)sender).Session != null))
-            {
-                Session session = (Session)((ILaunch)sender).Session;
-                searchBO = WCFServiceSupport.CreateImpl<Erp.Proxy.BO.ARInvSearchImpl>(session, Erp.Proxy.BO.ARInvSearchImpl.UriPath);
-            }
-            else
-            {
-                throw new ApplicationException(EpiString.GetString("invalidSender"));
-            }
-            isConnected = true;
             return true;
         }
 

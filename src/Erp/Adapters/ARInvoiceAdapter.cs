@@ -1,7 +1,6 @@
 using System;
 using System.Data;
 using Ice.Lib.Framework;
-using Ice.Core;
 
 namespace Erp.Adapters
 {
@@ -18,7 +17,6 @@ namespace Erp.Adapters
         public Erp.BO.ARInvoiceDataSet ARInvoiceData { get { return arInvoiceData; } }
 
         private object sender;
-        public object Sender { get { return sender; } }
         private bool isConnected = false;
         public ARInvoiceAdapter(object Sender)
         {
@@ -27,25 +25,15 @@ namespace Erp.Adapters
         }
 
         /// <summary>
-        /// Sender must implement ILaunch and carry a session. Connects only once per adapter.
+        /// Connects through the sender's session, once per adapter.
         /// </summary>
         public bool BOConnect()
         {
-            if (isConnected)
+            if (!isConnected)
             {
-                return true;
+                invoiceBO = WCFServiceSupport.CreateImpl<Erp.Proxy.BO.ARInvoiceImpl>(AdapterSession.Of(sender), Erp.Proxy.BO.ARInvoiceImpl.UriPath);
+                isConnected = true;
             }
-
-            if ((sender != null) && (sender.GetType().GetInterface("ILaunch") != null) && (((ILaunch)sender).Session != null))
-            {
-                Session session = (Session)((ILaunch)sender).Session;
-                invoiceBO = WCFServiceSupport.CreateImpl<Erp.Proxy.BO.ARInvoiceImpl>(session, Erp.Proxy.BO.ARInvoiceImpl.UriPath);
-            }
-            else
-            {
-                throw new ApplicationException(EpiString.GetString("invalidSender"));
-            }
-            isConnected = true;
             return true;
         }
 
