@@ -65,9 +65,7 @@ namespace Infragistics.Win.UltraWinToolbars
     {
         private string caption;
         private bool visible = true;
-        private bool enabled = true;
         private Shortcut shortcut;
-        private string toolTipText;
 
         internal UltraToolbarsManager Manager;
 
@@ -85,22 +83,10 @@ namespace Infragistics.Win.UltraWinToolbars
             set { this.visible = value; this.Changed(); }
         }
 
-        public bool Enabled
-        {
-            get { return this.enabled; }
-            set { this.enabled = value; this.Changed(); }
-        }
-
         public Shortcut Shortcut
         {
             get { return this.shortcut; }
             set { this.shortcut = value; this.Changed(); }
-        }
-
-        public string ToolTipText
-        {
-            get { return this.toolTipText; }
-            set { this.toolTipText = value; this.Changed(); }
         }
 
         public ToolAppearances AppearancesSmall { get; } = new ToolAppearances();
@@ -176,7 +162,6 @@ namespace Infragistics.Win.UltraWinToolbars
         }
 
         public StateButtonMenuDisplayStyle MenuDisplayStyle { get; set; }
-        public bool Checked { get; set; }
     }
 
     public class PopupMenuTool : ToolBase
@@ -224,13 +209,8 @@ namespace Infragistics.Win.UltraWinToolbars
 
         public ToolBase AddTool(string key)
         {
-            return this.InsertTool(this.Items.Count, key);
-        }
-
-        public ToolBase InsertTool(int index, string key)
-        {
             ToolBase instance = this.Manager.Tools[key].CreateInstance();
-            this.Items.Insert(index, instance);
+            this.Items.Add(instance);
             this.Changed();
             return instance;
         }
@@ -491,7 +471,7 @@ namespace Infragistics.Win.UltraWinToolbars
         }
 
         /// <summary>
-        /// Shows each built item as its root tool is now: caption, shortcut, visibility, state.
+        /// Shows each built item as its root tool is now: caption, shortcut, visibility.
         /// </summary>
         internal void RefreshItems()
         {
@@ -502,8 +482,7 @@ namespace Infragistics.Win.UltraWinToolbars
                 {
                     ToolSharedProps props = entry.Tool.SharedProps;
                     entry.Item.Text = props.Caption ?? entry.Tool.Key;
-                    entry.Item.ToolTipText = props.ToolTipText;
-                    entry.Item.Enabled = props.Enabled && props.Visible;
+                    entry.Item.Enabled = props.Visible;
                     entry.Item.Available = props.Visible;
                     if (entry.Separator != null)
                         entry.Separator.Available = props.Visible && shownBefore;
@@ -511,23 +490,12 @@ namespace Infragistics.Win.UltraWinToolbars
                     ToolStripMenuItem menuItem = entry.Item as ToolStripMenuItem;
                     if (menuItem != null && menuItem.DropDownItems.Count == 0)
                         menuItem.ShortcutKeys = (Keys)props.Shortcut;
-                    StateButtonTool state = entry.Tool.RootOrSelf as StateButtonTool;
-                    if (state != null && menuItem != null)
-                        menuItem.Checked = state.Checked;
-                    else if (state != null)
-                        ((ToolStripButton)entry.Item).Checked = state.Checked;
                 }
             }
         }
 
         private void OnToolClick(ToolBase root)
         {
-            StateButtonTool state = root as StateButtonTool;
-            if (state != null)
-            {
-                state.Checked = !state.Checked;
-                this.RefreshItems();
-            }
             if (this.ToolClick != null)
                 this.ToolClick(this, new ToolClickEventArgs(root));
         }
