@@ -1,4 +1,4 @@
-// Stands in for the host framework's message boxes: standard error, and a modal box while the message loop runs.
+// Stands in for the host framework's message boxes: standard error, and a modal box when the program runs from the launcher's Start.
 using System;
 using System.Windows.Forms;
 
@@ -14,10 +14,15 @@ namespace Ice.Lib
 
     public static class EpiMessageBox
     {
+        /// <summary>
+        /// Set by the launcher's Start; the tests open the screen without it, so no box blocks them.
+        /// </summary>
+        internal static bool ShowsBox;
+
         public static void Show(string message)
         {
             Console.Error.WriteLine(message);
-            if (Application.MessageLoop)
+            if (ShowsBox)
             {
                 MessageBox.Show(message);
             }

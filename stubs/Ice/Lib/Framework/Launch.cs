@@ -61,6 +61,7 @@ namespace Ice.Lib.Framework
         public void Start(string[] args)
         {
             Application.EnableVisualStyles();
+            EpiMessageBox.ShowsBox = true;
             Application.Run(Open(args));
         }
 
