@@ -1,4 +1,4 @@
-// Stands in for the host framework's base form: binding on load, the toolbar routing and the launch options.
+// Stands in for the host framework's base form: binding on load, the toolbar routing (Cut, Copy and Paste on the focused text box) and the launch options.
 using System;
 using System.Windows.Forms;
 using Ice.Lib.Report;
@@ -97,6 +97,11 @@ namespace Ice.Lib.Framework
                     case "ExitTool":
                         Close();
                         break;
+                    case "CutTool":
+                    case "CopyTool":
+                    case "PasteTool":
+                        EditFocusedText(e.Tool.Key);
+                        break;
                     default:
                         OnClickMiscTool(e.Tool.Key);
                         break;
@@ -113,15 +118,47 @@ namespace Ice.Lib.Framework
         /// </summary>
         private void CommitActiveControl()
         {
+            IEpiBound bound = FocusedControl() as IEpiBound;
+            if (bound != null && bound.Binder != null)
+            {
+                bound.Binder.Commit();
+            }
+        }
+
+        /// <summary>
+        /// The innermost active control.
+        /// </summary>
+        private Control FocusedControl()
+        {
             Control active = ActiveControl;
             while (active is ContainerControl && ((ContainerControl)active).ActiveControl != null)
             {
                 active = ((ContainerControl)active).ActiveControl;
             }
-            IEpiBound bound = active as IEpiBound;
-            if (bound != null && bound.Binder != null)
+            return active;
+        }
+
+        /// <summary>
+        /// Cut, Copy and Paste take the focused text box's selection; elsewhere they do nothing.
+        /// </summary>
+        private void EditFocusedText(string toolKey)
+        {
+            TextBoxBase text = FocusedControl() as TextBoxBase;
+            if (text == null)
             {
-                bound.Binder.Commit();
+                return;
+            }
+            if (toolKey == "CutTool")
+            {
+                text.Cut();
+            }
+            else if (toolKey == "CopyTool")
+            {
+                text.Copy();
+            }
+            else
+            {
+                text.Paste();
             }
         }
 
