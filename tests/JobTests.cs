@@ -96,6 +96,13 @@ namespace ARTaxConfirmProc.Tests
             Assert.Equal(new DateTime(2026, 11, 20), Param["ConfirmationDate"]);
             Assert.Equal(new DateTime(2026, 11, 20), Param["ApplyConfirmationDate"]);
             Assert.Equal(Date(2026, 11, 20), Find<Control>("dteApplyConfirmationDate").Text);
+
+            Enter("dteApplyConfirmationDate", "");
+            Assert.Equal(DBNull.Value, Param["ApplyConfirmationDate"]);
+            Enter("dteApplyConfirmationDate", Date(2026, 11, 21));
+            Enter("dteConfirmationDate", "");
+            Assert.Equal(DBNull.Value, Param["ApplyConfirmationDate"]);
+            Assert.Equal("", Messages.ToString());
         }
 
         [Fact]
@@ -139,6 +146,11 @@ namespace ARTaxConfirmProc.Tests
             Assert.Equal(1001, Param["InvoiceNum"]);
             Assert.Equal(new DateTime(2026, 11, 20), Param["ApplyConfirmationDate"]);
             Assert.Equal(Date(2026, 11, 20), Find<Control>("dteConfirmationDate").Text);
+
+            Erp.Adapters.ARTaxConfirmProcAdapter fresh = new Erp.Adapters.ARTaxConfirmProcAdapter(Trans);
+            fresh.BOConnect();
+            fresh.GetParamsFromAgent("AGENT1", 7, 3);
+            Assert.Equal(1001, fresh.ProcData.ARTaxConfirmParam[0]["InvoiceNum"]);
         }
 
         [Fact]

@@ -92,8 +92,7 @@ namespace Erp.Adapters
         }
 
         /// <summary>
-        /// procData is replaced only when it already holds a parameter row. Otherwise the fetched
-        /// set is discarded.
+        /// The fetched set replaces procData, which is cleared first when it holds a parameter row.
         /// </summary>
         public bool GetParamsFromAgent(string agentID, long angetSchedNum, int agentTaskNum)
         {
@@ -105,8 +104,8 @@ namespace Erp.Adapters
                 if (procData.ARTaxConfirmParam.Count > 0)
                 {
                     procData.Clear();
-                    procData.Merge(tmpDs, false, System.Data.MissingSchemaAction.Ignore);
                 }
+                procData.Merge(tmpDs, false, System.Data.MissingSchemaAction.Ignore);
             }
             catch
             {

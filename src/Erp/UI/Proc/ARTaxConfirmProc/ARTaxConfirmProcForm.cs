@@ -126,7 +126,10 @@ namespace Erp.UI.Proc.ARTaxConfirmProc
                 this.trans.dsARInvoice.Clear();
                 trans.GetNewParameters();
             }
-            catch { }
+            catch (Exception ex)
+            {
+                Ice.Lib.ExceptionBox.Show(ex);
+            }
 
         }
 

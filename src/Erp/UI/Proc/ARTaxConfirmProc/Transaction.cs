@@ -122,8 +122,8 @@ namespace Erp.UI.Proc.ARTaxConfirmProc
             }
             else
             {
-                // Convert.ToDateTime needs a non-null proposed value here.
-                if (!this.adapter.OnChangeApplyConfirmationDate(Convert.ToDateTime(e.ProposedValue)))
+                // An empty date isn't sent to the server; preSubmit refuses it.
+                if (e.ProposedValue != DBNull.Value && !this.adapter.OnChangeApplyConfirmationDate(Convert.ToDateTime(e.ProposedValue)))
                 {
                     throw new UIException();
                 }
@@ -140,7 +140,7 @@ namespace Erp.UI.Proc.ARTaxConfirmProc
                 // Copies a new ConfirmationDate into ApplyConfirmationDate. That write raises
                 // ColumnChanging for ApplyConfirmationDate, so the copied date is also checked on
                 // the server.
-                e.Row["ApplyConfirmationDate"] = Convert.ToDateTime(e.ProposedValue);
+                e.Row["ApplyConfirmationDate"] = e.ProposedValue;
                 this.ReportParmsView.Notify(new EpiNotifyArgs(this, this.ReportParmsView.Row, this.ReportParmsView.Column));                
             }
         }
