@@ -18,7 +18,7 @@ namespace Ice.Lib.Framework
     }
 
     /// <summary>
-    /// A text box bound to a column; the value is written back when the user leaves it.
+    /// A text box bound to a column.
     /// </summary>
     public class EpiTextBox : TextBox, ISupportInitialize, IEpiBound
     {
@@ -64,16 +64,6 @@ namespace Ice.Lib.Framework
         protected virtual object Parse(string text, Type type)
         {
             return Convert.ChangeType(text, type, CultureInfo.CurrentCulture);
-        }
-
-        protected override void OnValidated(EventArgs e)
-        {
-            base.OnValidated(e);
-            EpiBinder binder = ((IEpiBound)this).Binder;
-            if (binder != null)
-            {
-                binder.Commit();
-            }
         }
 
         void ISupportInitialize.BeginInit()
@@ -174,16 +164,6 @@ namespace Ice.Lib.Framework
         void IEpiBound.SetReadOnly(bool readOnly)
         {
             AutoCheck = !readOnly;
-        }
-
-        protected override void OnValidated(EventArgs e)
-        {
-            base.OnValidated(e);
-            EpiBinder binder = ((IEpiBound)this).Binder;
-            if (binder != null)
-            {
-                binder.Commit();
-            }
         }
 
         void ISupportInitialize.BeginInit()

@@ -133,12 +133,6 @@ namespace Ice.Lib.Framework
             Commit();
         }
 
-        protected override void OnLeave(EventArgs e)
-        {
-            base.OnLeave(e);
-            Commit();
-        }
-
         private void Commit()
         {
             if (binder != null)

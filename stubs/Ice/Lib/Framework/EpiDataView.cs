@@ -326,7 +326,8 @@ namespace Ice.Lib.Framework
         }
 
         /// <summary>
-        /// Binds every bound control in the tree to the transaction's view it names.
+        /// Binds every bound control in the tree to the transaction's view it names; a control's
+        /// value is written back when the user leaves it.
         /// </summary>
         internal static void BindAll(Control parent, EpiTransaction trans)
         {
@@ -342,6 +343,7 @@ namespace Ice.Lib.Framework
                         EpiBinder binder = new EpiBinder(bound, trans, view, parts.Length > 1 ? parts[1] : null);
                         view.Binders.Add(binder);
                         bound.Binder = binder;
+                        control.Validated += delegate { binder.Commit(); };
                     }
                 }
                 BindAll(control, trans);
