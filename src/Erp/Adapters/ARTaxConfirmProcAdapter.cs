@@ -94,13 +94,13 @@ namespace Erp.Adapters
         /// <summary>
         /// The fetched set replaces procData, which is cleared first when it holds a parameter row.
         /// </summary>
-        public bool GetParamsFromAgent(string agentID, long angetSchedNum, int agentTaskNum)
+        public bool GetParamsFromAgent(string agentID, long agentSchedNum, int agentTaskNum)
         {
             Erp.Proc.ARTaxConfirmDataSet tmpDs;
             bool bOK = true;
             try
             {
-                tmpDs = procBO.GetParamsFromAgent(agentID, angetSchedNum, agentTaskNum);
+                tmpDs = procBO.GetParamsFromAgent(agentID, agentSchedNum, agentTaskNum);
                 if (procData.ARTaxConfirmParam.Count > 0)
                 {
                     procData.Clear();
@@ -151,12 +151,12 @@ namespace Erp.Adapters
         /// <summary>
         /// Sends this screen's namespace name with the task.
         /// </summary>
-        public bool SubmitToAgent(string agentID, long angetSchedNum, int agentTaskNum)
+        public bool SubmitToAgent(string agentID, long agentSchedNum, int agentTaskNum)
         {
             bool bOK = true;
             try
             {
-                procBO.SubmitToAgent(procData, agentID, angetSchedNum, agentTaskNum, "Erp.UI.Proc.ARTaxConfirmProc");
+                procBO.SubmitToAgent(procData, agentID, agentSchedNum, agentTaskNum, "Erp.UI.Proc.ARTaxConfirmProc");
             }
             catch
             {

@@ -254,7 +254,7 @@ namespace Ice.Lib.Framework
             return true;
         }
 
-        protected virtual void adapterGetParamsFromAgent(string agentID, long angetSchedNum, int agentTaskNum)
+        protected virtual void adapterGetParamsFromAgent(string agentID, long agentSchedNum, int agentTaskNum)
         {
         }
 
@@ -266,7 +266,7 @@ namespace Ice.Lib.Framework
         {
         }
 
-        protected virtual void adapterSubmitToAgent(string agentID, long angetSchedNum, int agentTaskNum)
+        protected virtual void adapterSubmitToAgent(string agentID, long agentSchedNum, int agentTaskNum)
         {
         }
 

@@ -351,18 +351,18 @@ namespace Erp.UI.Proc.ARTaxConfirmProc
             this.adapter.RunDirect();
         }
 
-        protected override void adapterSubmitToAgent(string agentID, long angetSchedNum, int agentTaskNum)
+        protected override void adapterSubmitToAgent(string agentID, long agentSchedNum, int agentTaskNum)
         {
             this.preSubmit();
-            this.adapter.SubmitToAgent(agentID, angetSchedNum, agentTaskNum);
+            this.adapter.SubmitToAgent(agentID, agentSchedNum, agentTaskNum);
         }
 
         /// <summary>
         /// Unlike the submit paths, this doesn't call preSubmit.
         /// </summary>
-        protected override void adapterGetParamsFromAgent(string agentID, long angetSchedNum, int agentTaskNum)
+        protected override void adapterGetParamsFromAgent(string agentID, long agentSchedNum, int agentTaskNum)
         {
-            this.adapter.GetParamsFromAgent(agentID, angetSchedNum, agentTaskNum);
+            this.adapter.GetParamsFromAgent(agentID, agentSchedNum, agentTaskNum);
         }
 
         protected override void adapterClearDataSets()
