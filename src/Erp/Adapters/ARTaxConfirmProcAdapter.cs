@@ -51,7 +51,7 @@ namespace Erp.Adapters
                 // Looks the interface up by name before casting.
                 if ((sender != null) && (sender.GetType().GetInterface("ILaunch") != null) && (((ILaunch)sender).Session != null))
                 {
-                    Session session = (Session)((ILaunch)sender).Session;
+                    Session session = ((ILaunch)sender).Session;
                     procBO = WCFServiceSupport.CreateImpl<Erp.Proxy.Proc.ARTaxConfirmImpl>(session, Erp.Proxy.Proc.ARTaxConfirmImpl.UriPath);
                 }
                 else
@@ -225,7 +225,7 @@ namespace Erp.Adapters
             bool bOk = true;
             try
             {
-                procBO.OnChangeApplyConfirmationDate((DateTime?)pApplyConfirmationDate);
+                procBO.OnChangeApplyConfirmationDate(pApplyConfirmationDate);
             }
             catch (System.Exception ex)
             {

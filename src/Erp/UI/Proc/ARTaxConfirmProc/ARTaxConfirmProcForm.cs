@@ -152,7 +152,7 @@ namespace Erp.UI.Proc.ARTaxConfirmProc
         /// </summary>
         protected override void OnClosing(System.ComponentModel.CancelEventArgs e)
         {
-            ((EpiTransaction)this.trans).SetCurrentEvent(TransactionEvent.ReportQuit);
+            this.trans.SetCurrentEvent(TransactionEvent.ReportQuit);
             try
             {
                 base.OnClosing(e);
@@ -180,13 +180,13 @@ namespace Erp.UI.Proc.ARTaxConfirmProc
                 case "GenerateTool":
                     // The disposable status text is shown only while RunDirect runs. A second,
                     // undisposed push afterwards leaves the submit message on the status bar.
-                    using (((EpiTransaction)this.trans).PushDisposableStatusText(EpiString.GetString("Submitting"), true))
+                    using (this.trans.PushDisposableStatusText(EpiString.GetString("Submitting"), true))
                     {
                         this.trans.RunDirect("Generate");
 
                     }
                     // Add the message to the user status bar
-                    ((EpiTransaction)this.trans).PushDisposableStatusText(EpiString.GetString("SubmitProcess"), true);
+                    this.trans.PushDisposableStatusText(EpiString.GetString("SubmitProcess"), true);
                     break;
                 case "ProcessTool":
                     trans.SaveProcessTask();

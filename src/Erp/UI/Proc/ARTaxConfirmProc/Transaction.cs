@@ -55,30 +55,30 @@ namespace Erp.UI.Proc.ARTaxConfirmProc
                     {
                         this.TranEndEdit(this.InvcHeadView.dataView[this.InvcHeadView.dataView.Count - 1]);
                         // Views are refreshed at their last row.
-                        this.InvcHeadView.Notify(new Ice.Lib.Framework.EpiNotifyArgs((object)this, this.InvcHeadView.dataView.Count - 1, Ice.Lib.Framework.EpiTransaction.NotifyType.Initialize));
+                        this.InvcHeadView.Notify(new Ice.Lib.Framework.EpiNotifyArgs(this, this.InvcHeadView.dataView.Count - 1, Ice.Lib.Framework.EpiTransaction.NotifyType.Initialize));
                         // Tax lines are refreshed only when a header row exists.
                         if (InvcTaxView.dataView.Count > 0)
                         {
                             this.TranEndEdit(this.InvcTaxView.dataView[this.InvcTaxView.dataView.Count - 1]);
-                            this.InvcTaxView.Notify(new Ice.Lib.Framework.EpiNotifyArgs((object)this, this.InvcTaxView.dataView.Count - 1, Ice.Lib.Framework.EpiTransaction.NotifyType.Initialize));
+                            this.InvcTaxView.Notify(new Ice.Lib.Framework.EpiNotifyArgs(this, this.InvcTaxView.dataView.Count - 1, Ice.Lib.Framework.EpiTransaction.NotifyType.Initialize));
                         }
                     }
                     // InvoiceNum is written only after the invoice data has loaded.
                     this.ReportParmsView.dataView[this.ReportParmsView.Row].BeginEdit();
                     this.ReportParmsView.dataView[this.ReportParmsView.Row]["InvoiceNum"] = value;
                     this.ReportParmsView.dataView[this.ReportParmsView.Row].EndEdit();
-                    this.ReportParmsView.Notify(new Ice.Lib.Framework.EpiNotifyArgs((object)this, this.ReportParmsView.Row, Ice.Lib.Framework.EpiTransaction.NotifyType.Initialize));
+                    this.ReportParmsView.Notify(new Ice.Lib.Framework.EpiNotifyArgs(this, this.ReportParmsView.Row, Ice.Lib.Framework.EpiTransaction.NotifyType.Initialize));
                 }
             }
         }
 
         public override void TransactionLoad()
         {
-            this.adapter = new Erp.Adapters.ARTaxConfirmProcAdapter((object)this);
-            this.arInvoiceAdapter = new Erp.Adapters.ARInvoiceAdapter((object)this);
-            this.arInvSearchAdapter = new Erp.Adapters.ARInvSearchAdapter((object)this);
+            this.adapter = new Erp.Adapters.ARTaxConfirmProcAdapter(this);
+            this.arInvoiceAdapter = new Erp.Adapters.ARInvoiceAdapter(this);
+            this.arInvSearchAdapter = new Erp.Adapters.ARInvSearchAdapter(this);
             this.arInvSearchAdapter.SearchForm = new Erp.UI.Searches.ARTaxConfirmSearchForm();
-            this.PreTransactionLoad((object)this);
+            this.PreTransactionLoad(this);
             this.loadEpiDataView(InvcHeadView, "InvcHead", this.dsARInvoice.InvcHead, false);
             this.loadEpiDataView(InvcTaxView, "InvcTax", this.dsARInvoice.InvcTax, false);
             this.loadEpiDataView(this.ReportParmsView, "ARTaxConfirmParam", this.adapter.ProcData.ARTaxConfirmParam, false);
@@ -296,18 +296,18 @@ namespace Erp.UI.Proc.ARTaxConfirmProc
                     if (InvcHeadView.dataView.Count > 0)
                     {
                         this.TranEndEdit(this.InvcHeadView.dataView[this.InvcHeadView.dataView.Count - 1]);
-                        this.InvcHeadView.Notify(new Ice.Lib.Framework.EpiNotifyArgs((object)this, this.InvcHeadView.dataView.Count - 1, Ice.Lib.Framework.EpiTransaction.NotifyType.Initialize));
+                        this.InvcHeadView.Notify(new Ice.Lib.Framework.EpiNotifyArgs(this, this.InvcHeadView.dataView.Count - 1, Ice.Lib.Framework.EpiTransaction.NotifyType.Initialize));
                         if (InvcTaxView.dataView.Count > 0)
                         {
                             this.TranEndEdit(this.InvcTaxView.dataView[this.InvcTaxView.dataView.Count - 1]);
-                            this.InvcTaxView.Notify(new Ice.Lib.Framework.EpiNotifyArgs((object)this, this.InvcTaxView.dataView.Count - 1, Ice.Lib.Framework.EpiTransaction.NotifyType.Initialize));
+                            this.InvcTaxView.Notify(new Ice.Lib.Framework.EpiNotifyArgs(this, this.InvcTaxView.dataView.Count - 1, Ice.Lib.Framework.EpiTransaction.NotifyType.Initialize));
                         }
 
                         // Ties the parameter row to the loaded invoice. This is what the server
                         // run reads.
                         this.ReportParmsView.dataView[this.ReportParmsView.Row]["InvoiceNum"] = dsARInvoice.InvcHead[0]["InvoiceNum"];
                         this.TranEndEdit(this.ReportParmsView.dataView[this.ReportParmsView.Row]);
-                        this.ReportParmsView.Notify(new Ice.Lib.Framework.EpiNotifyArgs((object)this, this.ReportParmsView.Row, this.ReportParmsView.Column));
+                        this.ReportParmsView.Notify(new Ice.Lib.Framework.EpiNotifyArgs(this, this.ReportParmsView.Row, this.ReportParmsView.Column));
                     }
                 }
             }
