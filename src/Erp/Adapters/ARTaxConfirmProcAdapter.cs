@@ -74,13 +74,11 @@ namespace Erp.Adapters
         /// </summary>
         public bool GetNewParameters()
         {
-            Erp.Proc.ARTaxConfirmDataSet tmpDs;
             bool bOK = true;
             try
             {
                 procData.Clear();
-                tmpDs = procBO.GetNewParameters();
-                procData.Merge(tmpDs, false, System.Data.MissingSchemaAction.Ignore);
+                procData.Merge(procBO.GetNewParameters(), false, System.Data.MissingSchemaAction.Ignore);
             }
             catch
             {

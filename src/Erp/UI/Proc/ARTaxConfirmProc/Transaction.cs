@@ -214,8 +214,6 @@ namespace Erp.UI.Proc.ARTaxConfirmProc
         /// </summary>
         private bool lookupARInvoice(bool showSearch, string tableID, string loadString)
         {
-            DataSet ds;
-            bool bValue = false;
             string sValue = "";
 
             try
@@ -237,7 +235,6 @@ namespace Erp.UI.Proc.ARTaxConfirmProc
                     else
                     {
                         sValue = "LegalNumber in (" + loadString + ")";
-                        bValue = true;
                     }
                 }
 
@@ -289,10 +286,9 @@ namespace Erp.UI.Proc.ARTaxConfirmProc
                 // An invoiceNum of 0 means nothing was chosen or found.
                 if ((invoiceNum != 0) && arInvoiceAdapter.GetByID(invoiceNum))
                 {
-                    ds = arInvoiceAdapter.ARInvoiceData;
                     TranBeginEdit();
                     dsARInvoice.Clear();
-                    dsARInvoice.Merge(ds, true, MissingSchemaAction.Ignore);
+                    dsARInvoice.Merge(arInvoiceAdapter.ARInvoiceData, true, MissingSchemaAction.Ignore);
                     if (InvcHeadView.dataView.Count > 0)
                     {
                         this.TranEndEdit(this.InvcHeadView.dataView[this.InvcHeadView.dataView.Count - 1]);
@@ -418,9 +414,7 @@ namespace Erp.UI.Proc.ARTaxConfirmProc
 
         protected override bool adapterGetNewParameters()
         {
-            bool flag = true;
-            flag = adapter.GetNewParameters();
-            return flag;
+            return adapter.GetNewParameters();
         }
 
         protected override void adapterGetParamTaskDef()
