@@ -209,12 +209,12 @@ namespace Erp.UI.Proc.ARTaxConfirmProc
         }
 
         /// <summary>
-        /// With showSearch false, looks up by tableID (a legal number) or, failing that, by
+        /// With showSearch false, looks up by legalNumber or, failing that, by
         /// loadString (a list for an IN filter). Errors are shown to the user and not rethrown.
         /// </summary>
-        private bool lookupARInvoice(bool showSearch, string tableID, string loadString)
+        private bool lookupARInvoice(bool showSearch, string legalNumber, string loadString)
         {
-            string sValue = "";
+            string whereClause = "";
 
             try
             {
@@ -222,19 +222,19 @@ namespace Erp.UI.Proc.ARTaxConfirmProc
                 if (showSearch == false)
                 {
                     // Nothing to search for, so it returns without loading anything.
-                    if ((tableID.Length == 0) && (loadString.Length == 0))
+                    if ((legalNumber.Length == 0) && (loadString.Length == 0))
                     {
                         return true;
                     }
-                    else if (tableID.Length > 0)
+                    else if (legalNumber.Length > 0)
                     {
                         // Quotes in the number are doubled so they can't end the literal early.
                         // For example, AB'1 becomes AB''1.
-                        sValue = "InvcHead.LegalNumber = '" + tableID.Replace("'", "''") + " '";
+                        whereClause = "InvcHead.LegalNumber = '" + legalNumber.Replace("'", "''") + " '";
                     }
                     else
                     {
-                        sValue = "LegalNumber in (" + loadString + ")";
+                        whereClause = "LegalNumber in (" + loadString + ")";
                     }
                 }
 
@@ -253,10 +253,10 @@ namespace Erp.UI.Proc.ARTaxConfirmProc
                     options.SearchMethod = new AlternateSearchMethod(arInvSearchAdapter.GetListARTaxConfirmSearch);
                     options.StartsWithColumn = "LegalNumber";
                     options.Like = "LegalNumber";
-                    if (sValue.Length > 0)
+                    if (whereClause.Length > 0)
                     {
                         options.PrimaryTableName = "InvcHead";
-                        options.PreLoadSearchFilter = sValue;
+                        options.PreLoadSearchFilter = whereClause;
                     }
 
                     if (arInvSearchAdapter.InvokeSearch(options) == System.Windows.Forms.DialogResult.OK)
@@ -267,7 +267,7 @@ namespace Erp.UI.Proc.ARTaxConfirmProc
                 }
                 else
                 {
-                    _args.Add(@"InvcHead", sValue);
+                    _args.Add(@"InvcHead", whereClause);
                     // Runtime search: no dialog is shown, and the first match is used.
                     options = SearchOptions.CreateRuntimeSearch(_args, DataSetMode.NewDataSet);
                     options.SelectMode = Ice.Lib.Searches.SelectMode.SingleSelect;
